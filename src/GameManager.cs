@@ -1,0 +1,6 @@
+public class GameManager
+{
+    public static readonly GameManager Instance = new();
+
+    public Player Player, Oponent;
+}
